@@ -1,0 +1,8 @@
+using System.Windows;
+
+namespace LinuxZenlebexDevelopment
+{
+    public partial class App : Application
+    {
+    }
+}
